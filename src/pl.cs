@@ -1,0 +1,21 @@
+internal sealed class BlankRecord:dn{
+public BlankRecord(){}
+
+public bool IsBlank(){
+ if(vs.aag==2048u)return true;
+ if(vs.aaj!=65535 && vs.aaj!=0)return false;
+ if(vs.aai !=0)return false;
+
+ return vt==null;
+}
+
+public override string FormatIndented(int indent){
+System.Text.StringBuilder builder=new System.Text.StringBuilder();
+if(IsBlank()){
+ builder.AppendLine(string.Format(fc.aba(1455948593),new string(' ',indent)));
+}else{
+	builder.AppendLine(string.Format(fc.aba(1455948573),new string(' ',indent),vt==null?string.Empty:vt.Replace(fc.aba(1455948670),fc.aba(1455948662)),vs.aai));
+}
+return builder.ToString();
+}
+}
