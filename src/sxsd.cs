@@ -8,7 +8,7 @@ public void Children(du value){children=value;}
 
 internal override System.IntPtr Unmarshal(System.IntPtr pointer){
 vw=(ed.ew)System.Runtime.InteropServices.Marshal.PtrToStructure(pointer,typeof(ed.ew));
-pointer=new System.IntPtr(pointer.ToInt32()+System.Runtime.InteropServices.Marshal.SizeOf(vw));
+pointer=new System.IntPtr(pointer.ToInt64()+System.Runtime.InteropServices.Marshal.SizeOf(vw));
  pointer=base.Unmarshal(pointer);
  return children.wh(pointer);
 }
