@@ -14,6 +14,6 @@ base.Serialize(writer);
 }
 
 public override string ToIndentedText(int indent){
-return string.Format(fc.aba(1455948573),new string(' ',indent),vx.Replace(fc.aba(1455948670),fc.aba(1455948662)),id)+System.Environment.NewLine;
+return string.Format(fc.aba(id==0&&vx==""?1455948593:1455948573),new string(' ',indent),vx.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\""),id)+System.Environment.NewLine;
 }
 }

@@ -14,7 +14,7 @@ System.Text.StringBuilder builder=new System.Text.StringBuilder();
 if(IsBlank()){
  builder.AppendLine(string.Format(fc.aba(1455948593),new string(' ',indent)));
 }else{
-	builder.AppendLine(string.Format(fc.aba(1455948573),new string(' ',indent),vt==null?string.Empty:vt.Replace(fc.aba(1455948670),fc.aba(1455948662)),vs.aai));
+	builder.AppendLine(string.Format(fc.aba(1455948573),new string(' ',indent),vt==null?string.Empty:vt.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\""),vs.aai));
 }
 return builder.ToString();
 }

@@ -21,7 +21,7 @@ children.wh(writer);
 
 public override string ToIndentedText(int indent){
 System.Text.StringBuilder builder=new System.Text.StringBuilder();
-builder.AppendLine(string.Format(fc.aba(1455948655),new string(' ',indent),vx==null?string.Empty:vx.Replace(fc.aba(1455948670),fc.aba(1455948662))));
+builder.AppendLine(string.Format(fc.aba(1455948655),new string(' ',indent),vx==null?string.Empty:vx.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\"")));
 builder.Append(children.wh(indent));
 return builder.ToString();
 }

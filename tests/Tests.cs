@@ -1,14 +1,13 @@
 #:project ../src
-string template="\x0010F\0\x0090R\0\x0080\x0002a\tb\0",n=System.Environment.NewLine;
+string template="\x0010F\0\x0090\"\0\x0080\x0002a\t\"\0",n=System.Environment.NewLine;
 System.IntPtr pointer=System.Runtime.InteropServices.Marshal.StringToHGlobalUni(template);
-StructuredRecord popup=new StructuredRecord();
-System.IO.MemoryStream stream=new System.IO.MemoryStream();
+StructuredRecord popup=new();
+System.IO.MemoryStream stream=new();
 bool read=popup.Unmarshal(pointer)==pointer+24;
-popup.Serialize(new System.IO.BinaryWriter(stream));
-BlankRecord item=new BlankRecord();
-item.vs.aai=3;
+popup.Serialize(new(stream));
+BlankRecord item=new(){vt="\"",vs={aai=3}};
 string command=item.FormatIndented(0);
 item.vs.aag=2048;
-return read&&popup.ToIndentedText(0)=="POPUP \"F\""+n+"  POPUP \"R\""+n+"    MENUITEM \"a\\tb\", 2"+n
+return read&&popup.ToIndentedText(0)=="POPUP \"F\""+n+"  POPUP \"\"\"\""+n+"    MENUITEM \"a\\t\"\"\", 2"+n
 &&System.Text.Encoding.Unicode.GetString(stream.ToArray())==template
-&&command+item.FormatIndented(0)=="MENUITEM \"\", 3"+n+"MENUITEM SEPARATOR"+n?0:1;
+&&command+item.FormatIndented(0)=="MENUITEM \"\"\"\", 3"+n+"MENUITEM SEPARATOR"+n?0:1;
