@@ -7,8 +7,8 @@ public du Children(){return children;}
 public void Children(du value){children=value;}
 
 internal override System.IntPtr Unmarshal(System.IntPtr pointer){
-vw=(ed.ew)System.Runtime.InteropServices.Marshal.PtrToStructure(pointer,typeof(ed.ew));
-pointer=new System.IntPtr(pointer.ToInt64()+System.Runtime.InteropServices.Marshal.SizeOf(vw));
+vw=System.Runtime.InteropServices.Marshal.PtrToStructure<ed.ew>(pointer);
+pointer+=System.Runtime.InteropServices.Marshal.SizeOf(vw);
  pointer=base.Unmarshal(pointer);
  return children.wh(pointer);
 }
