@@ -1,5 +1,5 @@
 internal abstract class dn{
 internal ed.ev vs;
-internal string vt;
+internal string text;
 public abstract string FormatIndented(int indent);
 }

@@ -5,7 +5,7 @@ do{
 item=(System.Runtime.InteropServices.Marshal.ReadInt16(pointer)&16)!=0?new StructuredRecord():new dr();
 pointer=item.Unmarshal(pointer);
 Add(item);
-}while((item.vw.aam&128)==0);
+}while((item.vw.flags&128)==0);
 return pointer;
 }
 

@@ -1,4 +1,4 @@
 internal static class ed{
-internal struct ew{public ushort aam;}
-internal struct ev{public uint aag,aai;public ushort aaj;}
+internal struct ew{public ushort flags;}
+internal struct ev{public uint type,id;public ushort aaj;}
 }

@@ -2,11 +2,11 @@ internal sealed class BlankRecord:dn{
 public BlankRecord(){}
 
 public bool IsBlank(){
- if(vs.aag==2048u)return true;
+ if(vs.type==2048u)return true;
  if(vs.aaj!=65535 && vs.aaj!=0)return false;
- if(vs.aai !=0)return false;
+ if(vs.id !=0)return false;
 
- return vt==null;
+ return text==null;
 }
 
 public override string FormatIndented(int indent){
@@ -14,7 +14,7 @@ System.Text.StringBuilder builder=new System.Text.StringBuilder();
 if(IsBlank()){
  builder.AppendLine(string.Format(fc.aba(1455948593),new string(' ',indent)));
 }else{
-	builder.AppendLine(string.Format(fc.aba(1455948573),new string(' ',indent),vt==null?string.Empty:vt.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\""),vs.aai));
+	builder.AppendLine(string.Format(fc.aba(1455948573),new string(' ',indent),text==null?string.Empty:text.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\""),vs.id));
 }
 return builder.ToString();
 }

@@ -14,14 +14,14 @@ pointer+=System.Runtime.InteropServices.Marshal.SizeOf(vw);
 }
 
 internal override void Serialize(System.IO.BinaryWriter writer){
-writer.Write(vw.aam);
+writer.Write(vw.flags);
  base.Serialize(writer);
 children.wh(writer);
 }
 
 public override string ToIndentedText(int indent){
 System.Text.StringBuilder builder=new System.Text.StringBuilder();
-builder.AppendLine(string.Format(fc.aba(1455948655),new string(' ',indent),vx==null?string.Empty:vx.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\"")));
+builder.AppendLine(string.Format(fc.aba(1455948655),new string(' ',indent),text==null?string.Empty:text.Replace(fc.aba(1455948670),fc.aba(1455948662)).Replace("\"","\"\"")));
 builder.Append(children.wh(indent));
 return builder.ToString();
 }

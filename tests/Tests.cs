@@ -5,9 +5,9 @@ StructuredRecord popup=new();
 System.IO.MemoryStream stream=new();
 bool read=popup.Unmarshal(pointer)==pointer+24;
 popup.Serialize(new(stream));
-BlankRecord item=new(){vt="\"",vs={aai=3}};
+BlankRecord item=new(){text="\"",vs={id=3}};
 string command=item.FormatIndented(0);
-item.vs.aag=2048;
+item.vs.type=2048;
 return read&&popup.ToIndentedText(0)=="POPUP \"F\""+n+"  POPUP \"\"\"\""+n+"    MENUITEM \"a\\t\"\"\", 2"+n
 &&System.Text.Encoding.Unicode.GetString(stream.ToArray())==template
 &&command+item.FormatIndented(0)=="MENUITEM \"\"\"\", 3"+n+"MENUITEM SEPARATOR"+n?0:1;
