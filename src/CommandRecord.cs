@@ -1,4 +1,4 @@
-internal sealed class dr:dq{
+internal sealed class CommandRecord:dq{
 private ushort id;
 
 internal override System.IntPtr Unmarshal(System.IntPtr pointer){
